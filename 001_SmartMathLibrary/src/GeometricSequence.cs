@@ -64,11 +64,11 @@ namespace SmartMathLibrary
       if(progressionData==null) throw new System.ArgumentNullException("progressionData");
       if(progressionData.Length==0) throw new System.ArgumentException("progressionData.Length == 0","progressionData");
 
-      // Here lastIndex is Length - 1, while the array-only constructor uses Length. The two
-      // constructors count differently for the same data.
-      this.lastIndex=progressionData.Length-1;
+      // lastIndex is the number of terms, as in the array-only constructor.
+      this.lastIndex=progressionData.Length;
       this.startValue=progressionData[0];
       this.quotient=quotient;
+      this.progressionData=progressionData;
     }
     
     public GeometricSequence(double[] progressionData)
@@ -83,6 +83,7 @@ namespace SmartMathLibrary
       this.lastIndex=progressionData.Length;
       this.startValue=progressionData[0];
       this.quotient=(progressionData[1]/progressionData[0]);
+      this.progressionData=progressionData;
     }
     
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 
-namespace SmartMathLibrary.Simulation.LogicalGate
+namespace SmartMathLibrary.SignalProcessing.LogicalGate
 {
 	/// <summary>
 	/// Represents a byte made of eight bits.
