@@ -1,0 +1,9 @@
+namespace SmartMathLibrary
+{
+    /// <summary>
+    /// Interface of an inverse matrix.
+    /// </summary>
+    public interface IInverseMatrix
+    {
+    }
+}
