@@ -1,0 +1,9 @@
+namespace SmartMathLibrary
+{
+    /// <summary>
+    /// Represents the base of the library's collections.
+    /// </summary>
+    public abstract class AbstractCollection
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SmartMathLibrary
+{
+    /// <summary>
+    /// Interface of a cubic spline.
+    /// </summary>
+    public interface ICubicSpline
+    {
+    }
+}
