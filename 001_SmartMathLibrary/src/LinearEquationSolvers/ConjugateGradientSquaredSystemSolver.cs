@@ -113,7 +113,7 @@ namespace SmartMathLibrary.LinearEquationSolvers
 
             relativeError = relError;
             neededIterations = iterations;
-            precisionError = false;
+            precisionError = true;
             return startValues;
         }
     }
