@@ -61,6 +61,38 @@ namespace SmartMathLibrary
             return result;
         }
 
+        /// <summary>
+        /// Extracts the real parts of the components.
+        /// </summary>
+        /// <returns>Returns a real vector of the real parts.</returns>
+        public GeneralVector ExtractRealNumberPartVector()
+        {
+            GeneralVector result = new GeneralVector(this.Count);
+
+            for (int i = 0; i < this.Count; i++)
+            {
+                result[i] = this.vectorData[i].RealNumberPart;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Extracts the imaginary parts of the components.
+        /// </summary>
+        /// <returns>Returns a real vector of the imaginary parts.</returns>
+        public GeneralVector ExtractImaginaryNumberPartVector()
+        {
+            GeneralVector result = new GeneralVector(this.Count);
+
+            for (int i = 0; i < this.Count; i++)
+            {
+                result[i] = this.vectorData[i].ImaginaryNumberPart;
+            }
+
+            return result;
+        }
+
         #endregion
     }
 }

@@ -148,6 +148,27 @@ namespace SmartMathLibrary
             return result;
         }
 
+        /// <summary>
+        /// Joins two vectors: the components of a, then the components of b.
+        /// </summary>
+        /// <param name="a">The first vector.</param>
+        /// <param name="b">The second vector.</param>
+        /// <returns>Returns the joined vector.</returns>
+        public static GeneralVector UnionVectors(GeneralVector a, GeneralVector b)
+        {
+            if (a == null)
+                throw new ArgumentNullException("a");
+            if (b == null)
+                throw new ArgumentNullException("b");
+
+            GeneralVector result = new GeneralVector(a.Count + b.Count);
+
+            a.vectorData.CopyTo(result.vectorData, 0);
+            b.vectorData.CopyTo(result.vectorData, a.Count);
+
+            return result;
+        }
+
         #endregion
 
         #region Static Operation

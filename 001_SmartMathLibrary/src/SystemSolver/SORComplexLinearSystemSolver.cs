@@ -149,7 +149,7 @@ namespace SmartMathLibrary.SystemSolver
 
             // The real start vector holds all real parts first, then all imaginary parts. This
             // layout has to match how the result vector is split back into complex numbers below.
-            GeneralVector resultVector = realSolver.SolveLinearSystem(GeneralVector.UnionVectors(startValues.ExtractRealNumberPartVector(), startValues.ExtractImaginaryNumberPartVector()));
+            GeneralVector resultVector = realSolver.SolveLinearSystem(GeneralVector.UnionVectors(startValues.ExtractRealNumberPartVector(), startValues.ExtractImaginaryNumberPartVector()), maxIterations, precision);
 
             // The real solver's precision error state is copied to this instance, so callers read
             // it here.
