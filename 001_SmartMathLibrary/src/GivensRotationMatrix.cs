@@ -32,7 +32,7 @@ namespace SmartMathLibrary
         /// </summary>
         /// <param name="row">The row of the entry to zero.</param>
         /// <param name="column">The column of the entry to zero.</param>
-        /// <param name="matrix">The matrix, replaced by G' * matrix.</param>
+        /// <param name="matrix">The matrix, changed in place into G' * matrix.</param>
         /// <returns>Returns the rotation matrix G.</returns>
         public static GivensRotationMatrix CreateFromMatrix(int row, int column, ref Matrix matrix)
         {
@@ -45,17 +45,21 @@ namespace SmartMathLibrary
             double c = a / r;
             double s = b / r;
             GivensRotationMatrix result = new GivensRotationMatrix(matrix.Rows);
-            Matrix transposed = new GivensRotationMatrix(matrix.Rows);
 
             result.SetValueAtPosition(column, column, c);
             result.SetValueAtPosition(row, row, c);
             result.SetValueAtPosition(row, column, s);
             result.SetValueAtPosition(column, row, -s);
-            transposed.SetValueAtPosition(column, column, c);
-            transposed.SetValueAtPosition(row, row, c);
-            transposed.SetValueAtPosition(row, column, -s);
-            transposed.SetValueAtPosition(column, row, s);
-            matrix = transposed * matrix;
+
+            // G' * matrix changes only the rows column and row, so they are rotated in place.
+            for (int j = 0; j < matrix.Columns; j++)
+            {
+                double upper = matrix.GetValueAtPosition(column, j);
+                double lower = matrix.GetValueAtPosition(row, j);
+
+                matrix.SetValueAtPosition(column, j, c * upper + s * lower);
+                matrix.SetValueAtPosition(row, j, c * lower - s * upper);
+            }
 
             return result;
         }
