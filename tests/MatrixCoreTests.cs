@@ -86,13 +86,14 @@ public class MatrixCoreTests
     [Fact]
     public void InverseMatrixTimesMatrixIsIdentity()
     {
-        SquareMatrix a = Square(new double[,] { { 0, 1, 2 }, { 3, 4, 5 }, { 1, 0, 7 } });
+        Matrix a = new Matrix(new double[,] { { 0, 1, 2 }, { 3, 4, 5 }, { 1, 0, 7 } });
         InverseMatrix inverse = InverseMatrix.FromMatrix(a);
         Matrix product = a * inverse;
         for (int i = 0; i < 3; i++)
             for (int j = 0; j < 3; j++)
                 Assert.Equal(i == j ? 1 : 0, product.GetValueAtPosition(i, j), 12);
         Assert.Equal(0, a.GetValueAtPosition(0, 0));
+        Assert.Throws<ArgumentNullException>(() => InverseMatrix.FromMatrix(null));
     }
 
     [Fact]

@@ -28,7 +28,11 @@ public class PolynomialTests
     [Fact]
     public void PolynomialConstructedFromRootsAndPoint()
     {
-        SimplePolynomial polynomial = new PolynomialConstructor(new double[] { 1, 5, 2 }, new Point2D(0, 20)).ConstructPolynomial();
+        GeneralVector roots = new GeneralVector();
+        roots.Add(1);
+        roots.Add(5);
+        roots.Add(2);
+        SimplePolynomial polynomial = new PolynomialConstructor(roots, new Point2D(0, 20)).ConstructPolynomial();
         Assert.Equal(new double[] { -2, 16, -34, 20 }, polynomial.Coefficients);
         Assert.Equal(20, polynomial.SolveAt(0), 10);
         foreach (double root in new double[] { 1, 5, 2 })

@@ -79,6 +79,16 @@ namespace SmartMathLibrary
             this.matrixData[row, column] = value;
         }
 
+        /// <summary>
+        /// Sets the entry at the given position.
+        /// </summary>
+        /// <param name="position">The position of the entry.</param>
+        /// <param name="value">The new value.</param>
+        public void SetValueAtPosition(MatrixPosition position, ComplexNumber value)
+        {
+            this.matrixData[position.Row, position.Column] = value;
+        }
+
         #endregion
     }
 }

@@ -9,11 +9,19 @@ namespace SmartMathLibrary
     {
         #region Fields
 
-        private readonly double[] vectorData;
+        private double[] vectorData;
 
         #endregion
 
         #region Constructors
+
+        /// <summary>
+        /// Creates a new vector with no components.
+        /// </summary>
+        public GeneralVector()
+            : this(0)
+        {
+        }
 
         /// <summary>
         /// Creates a new vector with the given number of components, all zero.
@@ -96,6 +104,16 @@ namespace SmartMathLibrary
         public void SetComponent(int index, double value)
         {
             this.vectorData[index] = value;
+        }
+
+        /// <summary>
+        /// Appends a component to the end of the vector.
+        /// </summary>
+        /// <param name="value">The value of the new component.</param>
+        public void Add(double value)
+        {
+            Array.Resize(ref this.vectorData, this.vectorData.Length + 1);
+            this.vectorData[this.vectorData.Length - 1] = value;
         }
 
         /// <summary>

@@ -77,12 +77,11 @@ namespace SmartMathLibrary
     /// <returns>
   /// Returns the inverse matrix.
     /// </returns>
-    public static InverseMatrix FromMatrix(SquareMatrix matrix)
+    public static InverseMatrix FromMatrix(Matrix matrix)
     {
-      // This reads Rows before the null check below, so a null argument fails here before the
-      // ArgumentNullException is reached.
-      if(matrix.Rows != matrix.Columns) throw new System.ArgumentException("The specified matrix has to be a square matrix.");
+      // The null check comes first, because the square check below reads Rows.
       if(matrix==(Matrix)null) throw new System.ArgumentNullException("matrix");
+      if(matrix.Rows != matrix.Columns) throw new System.ArgumentException("The specified matrix has to be a square matrix.");
       
       Matrix workingMatrix = Matrix.AppendIdentityMatrix(matrix);
   
