@@ -45,6 +45,11 @@ public class BasicJobsTests
         double result = Dqk15iClass.G_K15I(f, 0, inf, 0, 1, ref abserr, ref resabs, ref resasc);
         Assert.InRange(Math.Abs(result - expected), 0, 1e-4);
         Assert.True(abserr > Math.Abs(result - expected));
+        if (inf != 2)
+        {
+            Assert.Equal(0.4049682088404422, resasc, 12);
+            Assert.Equal(0.12363771210298033, abserr, 12);
+        }
     }
 
     [Fact]

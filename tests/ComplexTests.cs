@@ -90,6 +90,9 @@ public class ComplexTests
         x = quadratic.SolveNonLinearSystem(Vector(new ComplexNumber(0.5, 0.5), new ComplexNumber(0)), 100, 1e-8);
         AssertComplex(0, 1, x[0], 4);
         AssertComplex(0, 2, x[1], 4);
+        x = quadratic.SolveNonLinearSystem(Vector(new ComplexNumber(0, 0.5), new ComplexNumber(0)), 100, 1e-8);
+        AssertComplex(0, 1, x[0], 6);
+        AssertComplex(0, 2, x[1], 6);
 
         Assert.Throws<ArgumentException>(() => quadratic.SolveNonLinearSystem(Vector(new ComplexNumber(0)), 10, 1e-8));
         NewtonComplexNonLinearSystemSolver single = new NewtonComplexNonLinearSystemSolver(new[] { new HardMultivariateComplexFunction(z => z[0]) });

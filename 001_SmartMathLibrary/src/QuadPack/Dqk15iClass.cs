@@ -82,7 +82,7 @@ namespace SmartMathLibrary.QuadPack
 
 			reskh = result * 0.5;
 
-			resasc = wgk[7] * Math.Abs(fc - reskh);
+			resasc = wgk[7] * Math.Abs(fc / center / center - reskh);
 
 			for (int j = 0; j < 7; j++)
 			{
@@ -103,7 +103,7 @@ namespace SmartMathLibrary.QuadPack
 
 			if (resabs > Double.NegativeInfinity)
 			{
-				abserr = (Double.Epsilon * 50 * resabs > abserr) ? Double.Epsilon * 50 * resabs : abserr;
+				abserr = (2.220446049250313e-16 * 50 * resabs > abserr) ? 2.220446049250313e-16 * 50 * resabs : abserr;
 			}
 
 			return (in_var);

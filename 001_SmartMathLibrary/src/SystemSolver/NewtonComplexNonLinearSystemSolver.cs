@@ -81,9 +81,9 @@ namespace SmartMathLibrary.SystemSolver {
 				GaussComplexLinearSystemSolver Solver = new GaussComplexLinearSystemSolver( JMatrix, CalculatedVector );
 				GeneralComplexVector XVector = Solver.SolveLinearSystem();
 				for (Int32 B = 0; B < EquationSystem.EquationSystem.Length; B++) {
-					// Only the real parts of the change are summed. For example, changes of
-					// 0.00005 and 0.00004 sum to 0.00009 and stop the loop.
-					SumNewX += Math.Abs( (XVector[ B ] - Vector[ B ]).RealNumberPart );
+					// Both parts of each change are summed. For example, changes of 0.00005 and
+					// 0.00004i sum to 0.00009 and stop the loop.
+					SumNewX += Math.Abs( (XVector[ B ] - Vector[ B ]).RealNumberPart ) + Math.Abs( (XVector[ B ] - Vector[ B ]).ImaginaryNumberPart );
 					Vector[ B ] = XVector[ B ];
 				}
 				// This threshold is fixed and does not depend on the precision argument.
