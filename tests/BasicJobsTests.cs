@@ -14,6 +14,7 @@ public class BasicJobsTests
     {
         Assert.Equal(195UL, HashFactory.AdditiveHash("ab"));
         Assert.Equal(6403UL, HashFactory.BernsteinInvariantHash("ab"));
+        Assert.Equal(HashFactory.BernsteinLowercaseHash("ab"), HashFactory.BernsteinLowercaseHash("AB"));
         Assert.Throws<ArgumentNullException>(() => HashFactory.FNVHash(null));
     }
 
@@ -28,6 +29,7 @@ public class BasicJobsTests
         GeometricSequence withQuotient = new GeometricSequence(2, new double[] { 1, 2, 4, 8 });
         Assert.Equal(15, withQuotient.CalculateSum(), 10);
         Assert.Equal(4, withQuotient.ProgressionData.Length);
+        Assert.Equal(12, new GeometricSequence(3, 4, 1).CalculateSum());
 
         Assert.Throws<SequenceException>(() => new GeometricSequence(new double[] { 1, 2, 5 }));
     }

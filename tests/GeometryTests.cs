@@ -24,6 +24,10 @@ public class GeometryTests
         sphere.TranslateTransformation(-3, 0, 0);
         Assert.Equal("{ X=0 Y=10 Z=21 }", sphere.ToString());
         Assert.Equal(5, sphere.Radius);
+
+        Sphere copy = new Sphere(sphere);
+        copy.TranslateTransformation(1);
+        Assert.Equal("{ X=0 Y=10 Z=21 }", sphere.ToString());
     }
 
     [Fact]
@@ -53,6 +57,11 @@ public class GeometryTests
         Polygon3D reordered = new Polygon3D(new[] { At(1, 2, 0), At(3, 0, 0), At(1, 0, 2) });
         Assert.True(polygon == same);
         Assert.True(polygon != reordered);
+
+        Polygon3D copy = new Polygon3D(polygon);
+        copy.TranslatePolygon(1);
+        copy.DeletePoint(2);
+        Assert.True(polygon == same);
 
         polygon.DeletePoint(0);
         Assert.Equal(2, polygon.GetNumberOfPoints());

@@ -8,18 +8,19 @@ using Xunit;
 
 public class MonitoringTests
 {
-    private static double AvailableMegabytes()
+    private static double Megabytes(string field)
     {
-        string line = File.ReadLines("/proc/meminfo").First(l => l.StartsWith("MemAvailable:"));
+        string line = File.ReadLines("/proc/meminfo").First(l => l.StartsWith(field));
         return long.Parse(line.Split(' ', StringSplitOptions.RemoveEmptyEntries)[1]) / 1024.0;
     }
 
     [Fact]
-    public void PhysicalMemoryUsageIsAvailableMegabytes()
+    public void PhysicalMemoryUsageIsTotalLessAvailableMegabytes()
     {
         using (PhysicalMemoryMonitor monitor = new PhysicalMemoryMonitor(0, 50))
         {
-            Assert.InRange(monitor.PhysicalMemoryUsage, AvailableMegabytes() * 0.9, AvailableMegabytes() * 1.1);
+            double used = Megabytes("MemTotal:") - Megabytes("MemAvailable:");
+            Assert.InRange(monitor.PhysicalMemoryUsage, used - Megabytes("MemTotal:") * 0.05, used + Megabytes("MemTotal:") * 0.05);
         }
     }
 

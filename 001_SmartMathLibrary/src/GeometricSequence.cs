@@ -175,7 +175,8 @@ namespace SmartMathLibrary
     public double CalculateSum()
     {
       // The closed form a(q^n - 1) / (q - 1), with n = lastIndex. For a = 1, q = 2, n = 4 this is
-      // 15. With q = 1 it divides 0 by 0 and returns NaN.
+      // 15. With q = 1 every term is a, so the sum is a * n.
+      if(this.quotient==1) return this.startValue*this.lastIndex;
       return (this.startValue * ((Math.Pow(this.quotient,this.lastIndex) - 1) / (this.quotient - 1) ) );
     }
 

@@ -142,9 +142,8 @@ namespace SmartMathLibrary
 							i++;
 					}
 					  
-					// The flag tests the counter, not convergence: converging exactly on the last
-					// allowed sweep still reports an error.
-					if(i<maxIterations)
+					// The flag tests convergence: a sweep that needed no further rotation clears it.
+					if(!proceed)
 					{
 							this.precisionError = false;
 					}

@@ -69,7 +69,8 @@ namespace SmartMathLibrary
 
 
 
-            this.centre = sphere.Centre;
+            this.centre = new Point3D();
+            this.centre.TranslateTransformation(sphere.Centre.X, sphere.Centre.Y, sphere.Centre.Z);
 
             this.radius = sphere.Radius;
 
@@ -218,7 +219,7 @@ namespace SmartMathLibrary
 
             if (obj == null)
 
-                throw new ArgumentNullException("obj");
+                return false;
 
 
 

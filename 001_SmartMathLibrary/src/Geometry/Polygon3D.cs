@@ -24,7 +24,14 @@ namespace SmartMathLibrary.Geometry
             {
                 throw new ArgumentNullException("polygon");
             }
-            this.polygonData = polygon.PolygonData;
+            // Each point is copied, so changing either polygon leaves the other unchanged.
+            this.polygonData = new List<Point3D>();
+            foreach (Point3D point in polygon.PolygonData)
+            {
+                Point3D copy = new Point3D();
+                copy.TranslateTransformation(point.X, point.Y, point.Z);
+                this.polygonData.Add(copy);
+            }
         }
 
         public Polygon3D(Point3D[] data)
@@ -164,12 +171,12 @@ namespace SmartMathLibrary.Geometry
 
         public override bool Equals(Object obj)
         {
-            return base.Equals(obj);
+            return this == obj as Polygon3D;
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.polygonData.Count;
         }
         
         public override string ToString()

@@ -78,7 +78,7 @@ namespace SmartMathLibrary.LinearEquationSolvers
 				if(rho == 0)
 				{
 					relativeError = directionVector.Length / resultLength;
-					neededIterations = 0;
+					neededIterations = i;
 					precisionError = false;
 					return startValues;
 				}

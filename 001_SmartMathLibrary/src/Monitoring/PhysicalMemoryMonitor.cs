@@ -64,8 +64,8 @@ namespace SmartMathLibrary.Monitoring
         {
 
             // The counter reads the "Memory" category's "Available MBytes", which is free physical
-            // memory in megabytes. It is not the amount in use. All four constructors create the
-            // same counter.
+            // memory in megabytes; PhysicalMemoryUsage subtracts it from the total. All four
+            // constructors create the same counter.
             this.performanceCounter = new PerformanceCounter("Memory", "Available MBytes");
 
         }
@@ -150,7 +150,7 @@ namespace SmartMathLibrary.Monitoring
 
         /// <summary>
 
-        /// Gets the current physical memory usage.
+        /// Gets the current physical memory usage in megabytes.
 
         /// </summary>
 
@@ -160,7 +160,7 @@ namespace SmartMathLibrary.Monitoring
 
             // Each read takes a fresh sample from the counter. Reading the property twice can give
             // two different values.
-            get { return this.performanceCounter.NextValue(); }
+            get { return GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / 1048576.0 - this.performanceCounter.NextValue(); }
 
         }
 
@@ -188,7 +188,7 @@ namespace SmartMathLibrary.Monitoring
 
 
 
-            // The event fires when the available megabytes are at or above the limit. A value
+            // The event fires when the megabytes in use are at or above the limit. A value
             // equal to the limit fires it. It fires on every tick while the condition holds, not
             // only when the limit is first crossed.
             if (memoryUsage >= this.MessageLimit)

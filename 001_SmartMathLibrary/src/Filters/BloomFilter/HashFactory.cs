@@ -268,12 +268,12 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
+						string data = value.ToLowerInvariant();
 
 						for(int i = 0; i < data.Length; i++) 
 						{
-								// This computes hash * 33 + char with wraparound. No lowercasing
-								// happens here, so case still changes the result.
+								// This computes hash * 33 + char with wraparound over the lowercased
+								// text, so case does not change the result.
 								hash = data[i] + 33 * hash;
 						}
 			

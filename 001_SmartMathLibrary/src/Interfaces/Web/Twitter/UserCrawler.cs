@@ -84,7 +84,7 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 														5000);
 				attempts++;
 			}
-			if (attempts >= 5)
+			if (data == null)
 			{
 				if (printErrorFunction != null)
 					this.printErrorFunction("Cannot access profile " + screenname);
@@ -177,9 +177,9 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 				WebRequest request = WebRequest.Create(url);
 				request.Timeout = timeout;
 
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+				using HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 				// Decodes the body as ASCII, so non-ASCII characters are not kept.
-				System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream(),
+				using System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream(),
 																																	 System.Text.Encoding.ASCII);
 				page = reader.ReadToEnd();
 
