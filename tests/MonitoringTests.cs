@@ -19,8 +19,9 @@ public class MonitoringTests
     {
         using (PhysicalMemoryMonitor monitor = new PhysicalMemoryMonitor(0, 50))
         {
-            double used = Megabytes("MemTotal:") - Megabytes("MemAvailable:");
-            Assert.InRange(monitor.PhysicalMemoryUsage, used - Megabytes("MemTotal:") * 0.05, used + Megabytes("MemTotal:") * 0.05);
+            double total = Megabytes("MemTotal:");
+            double used = total - Megabytes("MemAvailable:");
+            Assert.InRange(monitor.PhysicalMemoryUsage, used - total * 0.05, used + total * 0.05);
         }
     }
 
