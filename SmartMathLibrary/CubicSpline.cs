@@ -126,9 +126,8 @@ namespace SmartMathLibrary {
 		/// </summary>
 		/// <returns>Returns a copy from this CubicSpline as the copy type.</returns>
 		public CubicSpline Copy() {
-			// The array Clone is shallow; the independent copies come from the constructor copying
-			// each component.
-			return new CubicSpline( (CubicSplineComponent[])components.ToArray().Clone() );
+			// The independent copies come from the constructor copying each component.
+			return new CubicSpline( components.ToArray() );
 		}
 
 		/// <summary>

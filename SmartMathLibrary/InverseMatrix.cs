@@ -1,5 +1,4 @@
 using System;
-using SmartMathLibrary;
 
 namespace SmartMathLibrary
 {
@@ -57,7 +56,7 @@ namespace SmartMathLibrary
     {
       // Rows and Columns were already read in the base constructor call, so a null argument fails
       // there before this check runs.
-      if(matrix==(Matrix)null) throw new System.ArgumentNullException("matrix");
+      if(matrix==null) throw new System.ArgumentNullException("matrix");
 
       for(int i=0;i<this.Rows;i++)
       {
@@ -80,7 +79,7 @@ namespace SmartMathLibrary
     public static InverseMatrix FromMatrix(Matrix matrix)
     {
       // The null check comes first, because the square check below reads Rows.
-      if(matrix==(Matrix)null) throw new System.ArgumentNullException("matrix");
+      if(matrix==null) throw new System.ArgumentNullException("matrix");
       if(matrix.Rows != matrix.Columns) throw new System.ArgumentException("The specified matrix has to be a square matrix.");
       
       Matrix workingMatrix = Matrix.AppendIdentityMatrix(matrix);

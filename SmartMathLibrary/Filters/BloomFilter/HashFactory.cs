@@ -29,13 +29,12 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
 
-						for(int i = 0; i < data.Length; i++) 
+						for(int i = 0; i < value.Length; i++) 
 						{
 								// Summing char codes makes the result order-independent: "ab" and
 								// "ba" both give 97 + 98 = 195.
-								hash = hash + data[i];
+								hash = hash + value[i];
 						}
 					
 						// The modulus keeps the result below 2166136261, so it fits in 32 bits.
@@ -63,14 +62,13 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						// Seeding with the length makes strings of different lengths start from
 						// different states.
 						ulong hash = (ulong)value.Length;
-						string data = (string)value.Clone();
 
-						for(int i = 0; i < data.Length; i++) 
+						for(int i = 0; i < value.Length; i++) 
 						{
 								// Shifts bind tighter than ^, so this is (hash << 4) ^ (hash >>
 								// 28) ^ char. On a 64-bit ulong the >> 28 does not wrap the top
 								// nibble back around as a 32-bit rotate would.
-								hash = ( hash << 4 ^ hash >> 28 ^ data[i] );
+								hash = ( hash << 4 ^ hash >> 28 ^ value[i] );
 						}
 			
 						// As in the additive hash, the result is reduced below 2166136261.
@@ -98,13 +96,12 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
 
-						for(int i = 0; i < data.Length; i++) 
+						for(int i = 0; i < value.Length; i++) 
 						{
 								// The mixing steps run in unchecked ulong arithmetic, so
 								// overflowing high bits are silently dropped.
-								hash = hash + data[i];
+								hash = hash + value[i];
 								hash = hash + (hash<<10);
 								hash = hash ^ (hash>>6);
 						}
@@ -137,14 +134,13 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
 
 						for(int i = 0; i < value.Length; i++) 
 						{
 								// Each character shifts earlier ones left by 7 bits, so after
 								// about nine characters the first one is shifted entirely out of
 								// the 64-bit value.
-								hash = hash<<7 ^ data[i];
+								hash = hash<<7 ^ value[i];
 						}
 
 						return hash; 
@@ -170,7 +166,6 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
 
 						for(int i = 0; i < value.Length; i++) 
 						{
@@ -178,7 +173,7 @@ namespace SmartMathLibrary.Filters.BloomFilter
 								// first character enters a zero state. Only from the second
 								// character on is the product nonzero.
 								hash = hash * 2166136261;
-								hash ^= data[i];
+								hash ^= value[i];
 						}
 
 						return hash; 
@@ -205,13 +200,12 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
 
-						for(int i = 0; i < data.Length; i++) 
+						for(int i = 0; i < value.Length; i++) 
 						{
 								// (hash << 6) + (hash << 16) - hash equals hash * 65599, computed
 								// with shifts; it wraps modulo 2^64.
-								hash = (data[i] + (hash<<6) + (hash << 16) - hash);
+								hash = (value[i] + (hash<<6) + (hash << 16) - hash);
 						}
 
 						return hash; 
@@ -237,12 +231,9 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
 
-						for(int i = 0; i < data.Length; i++) 
+						for(int i = 0; i < value.Length; i++) 
 						{
-								// The loop reads value[i] rather than data[i]; both hold the same
-								// characters.
 								hash ^= ((hash << 5) + (hash >> 2) + value[i]);
 						}
 
@@ -300,12 +291,11 @@ namespace SmartMathLibrary.Filters.BloomFilter
 						}
 
 						ulong hash = 0;
-						string data = (string)value.Clone();
 
-						for(int i = 0; i < data.Length; i++) 
+						for(int i = 0; i < value.Length; i++) 
 						{
 								// Same scheme with multiplier 65: "ab" gives 97 * 65 + 98 = 6403.
-								hash = (ulong)data[i] + 65 * hash;
+								hash = value[i] + 65 * hash;
 						}
 
 						return hash; 
