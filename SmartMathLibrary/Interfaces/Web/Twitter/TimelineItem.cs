@@ -15,13 +15,6 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
         #region Constructors
 
         /// <summary>
-        /// Creates a new empty timeline item.
-        /// </summary>
-        public TimelineItem()
-        {
-        }
-
-        /// <summary>
         /// Creates a new timeline item.
         /// </summary>
         /// <param name="user">The author of the status.</param>

@@ -22,7 +22,7 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 			this.connection = connection;
 		}
 
-		public SmartMathLibrary.Interfaces.Web.Twitter.Connection Connection
+		public Connection Connection
 		{
 			get { return connection; }
 			// The setter accepts null. Any fetch after that throws when it reads
@@ -172,20 +172,19 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 			TwitterCore twitter = new TwitterCore();
 			System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
 			xml.XmlResolver = null;
-			string pg = twitter.GetFollowers(connection.UserName,
+			string reply = twitter.GetFollowers(connection.UserName,
 																			 connection.Password,
 																			 screenName,
 																			 page,
 																			 TwitterCore.OutputFormatType.XML);
 
-			// pg is the reply text. The name page is already taken by the page-number parameter.
-			if (pg == null)
+			if (reply == null)
 				return new List<User>();
 
-			if (pg.Trim().Length == 0)
+			if (reply.Trim().Length == 0)
 				return new List<User>();
 
-			xml.LoadXml(pg);
+			xml.LoadXml(reply);
 			System.Xml.XmlNodeList userNodes = xml.GetElementsByTagName("user");
 			for (int i = 0;
 				   i < userNodes.Count;
@@ -298,19 +297,19 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 			TwitterCore twitter = new TwitterCore();
 			System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
 			xml.XmlResolver = null;
-			string pg = twitter.GetFriends(connection.UserName,
+			string reply = twitter.GetFriends(connection.UserName,
 																		 connection.Password,
 																		 screenName,
 																		 page,
 																		 TwitterCore.OutputFormatType.XML);
 
-			if (pg == null)
+			if (reply == null)
 				return new List<User>();
 
-			if (pg.Trim().Length == 0)
+			if (reply.Trim().Length == 0)
 				return new List<User>();
 
-			xml.LoadXml(pg);
+			xml.LoadXml(reply);
 			System.Xml.XmlNodeList userNodes = xml.GetElementsByTagName("user");
 			for (int i = 0;
 				   i < userNodes.Count;
@@ -492,8 +491,6 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 		/// </summary>
 		public TimelineItem Show(string screenName)
 		{
-			TimelineItem item = new TimelineItem();
-			
 			TwitterCore twitter = new TwitterCore();
 			System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
 			xml.XmlResolver = null;
@@ -510,42 +507,42 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 
 			xml.LoadXml(page);
 			// The first match in document order is the outermost user, so index 0 is the profile
-			// itself. With no user element, timelineNodes[0] is null and the next access throws.
-			System.Xml.XmlNodeList timelineNodes = xml.GetElementsByTagName("user");
+			// itself. With no user element, userNodes[0] is null and the next access throws.
+			System.Xml.XmlNodeList userNodes = xml.GetElementsByTagName("user");
 
 			User user = new User();
 			Status status = new Status();
 
 			// The profile must contain a status element with id, created_at and text. A user
 			// without one makes this line throw.
-			status.Id = timelineNodes[0]["status"]["id"].InnerText;
-			status.CreatedAt = timelineNodes[0]["status"]["created_at"].InnerText;
-			status.Text = timelineNodes[0]["status"]["text"].InnerText;
+			status.Id = userNodes[0]["status"]["id"].InnerText;
+			status.CreatedAt = userNodes[0]["status"]["created_at"].InnerText;
+			status.Text = userNodes[0]["status"]["text"].InnerText;
 
-			user.Id = timelineNodes[0]["id"].InnerText;
-			user.Name = timelineNodes[0]["name"].InnerText;
-			user.ScreenName = timelineNodes[0]["screen_name"].InnerText;
-			user.Location = timelineNodes[0]["location"].InnerText;
-			user.Description = timelineNodes[0]["description"].InnerText;
-			user.ProfileImageUrl = timelineNodes[0]["profile_image_url"].InnerText;
-			user.Url = timelineNodes[0]["url"].InnerText;
-			user.ProtectedStatus = bool.Parse(timelineNodes[0]["protected"].InnerText);
-			user.FollowersCount = int.Parse(timelineNodes[0]["followers_count"].InnerText);
-			user.ProfileBackgroundColor = timelineNodes[0]["profile_background_color"].InnerText;
-			user.ProfileTextColor = timelineNodes[0]["profile_text_color"].InnerText;
-			user.ProfileLinkColor = timelineNodes[0]["profile_link_color"].InnerText;
-			user.ProfileSidebarFillColor = timelineNodes[0]["profile_sidebar_fill_color"].InnerText;
-			user.ProfileSidebarBorderColor = timelineNodes[0]["profile_sidebar_border_color"].InnerText;
-			user.FriendsCount = int.Parse(timelineNodes[0]["friends_count"].InnerText);
-			user.CreatedAt = timelineNodes[0]["created_at"].InnerText;
-			user.FavouritesCount = int.Parse(timelineNodes[0]["favourites_count"].InnerText);
-			user.UtcOffset = timelineNodes[0]["utc_offset"].InnerText;
-			user.TimeZone = timelineNodes[0]["time_zone"].InnerText;
-			user.ProfileBackgroundImageUrl = timelineNodes[0]["profile_background_image_url"].InnerText;
-			user.ProfileBackgroundTile = bool.Parse(timelineNodes[0]["profile_background_tile"].InnerText);
-			user.StatusesCount = int.Parse(timelineNodes[0]["statuses_count"].InnerText);
-			user.Notifications = timelineNodes[0]["notifications"].InnerText;
-			user.Verified = bool.Parse(timelineNodes[0]["verified"].InnerText);
+			user.Id = userNodes[0]["id"].InnerText;
+			user.Name = userNodes[0]["name"].InnerText;
+			user.ScreenName = userNodes[0]["screen_name"].InnerText;
+			user.Location = userNodes[0]["location"].InnerText;
+			user.Description = userNodes[0]["description"].InnerText;
+			user.ProfileImageUrl = userNodes[0]["profile_image_url"].InnerText;
+			user.Url = userNodes[0]["url"].InnerText;
+			user.ProtectedStatus = bool.Parse(userNodes[0]["protected"].InnerText);
+			user.FollowersCount = int.Parse(userNodes[0]["followers_count"].InnerText);
+			user.ProfileBackgroundColor = userNodes[0]["profile_background_color"].InnerText;
+			user.ProfileTextColor = userNodes[0]["profile_text_color"].InnerText;
+			user.ProfileLinkColor = userNodes[0]["profile_link_color"].InnerText;
+			user.ProfileSidebarFillColor = userNodes[0]["profile_sidebar_fill_color"].InnerText;
+			user.ProfileSidebarBorderColor = userNodes[0]["profile_sidebar_border_color"].InnerText;
+			user.FriendsCount = int.Parse(userNodes[0]["friends_count"].InnerText);
+			user.CreatedAt = userNodes[0]["created_at"].InnerText;
+			user.FavouritesCount = int.Parse(userNodes[0]["favourites_count"].InnerText);
+			user.UtcOffset = userNodes[0]["utc_offset"].InnerText;
+			user.TimeZone = userNodes[0]["time_zone"].InnerText;
+			user.ProfileBackgroundImageUrl = userNodes[0]["profile_background_image_url"].InnerText;
+			user.ProfileBackgroundTile = bool.Parse(userNodes[0]["profile_background_tile"].InnerText);
+			user.StatusesCount = int.Parse(userNodes[0]["statuses_count"].InnerText);
+			user.Notifications = userNodes[0]["notifications"].InnerText;
+			user.Verified = bool.Parse(userNodes[0]["verified"].InnerText);
 			return new TimelineItem(user, status);
 		}
 	}

@@ -18,7 +18,7 @@ namespace SmartMathLibrary.Interfaces.Web.Twitter
 
 		private readonly List<string> usernames;
 
-		private SmartMathLibrary.Interfaces.Web.Twitter.PrintError printErrorFunction;		
+		private PrintError printErrorFunction;		
 		private PrintMessage printMessageFunction;
 		private FindUser findUserFunction;
 
