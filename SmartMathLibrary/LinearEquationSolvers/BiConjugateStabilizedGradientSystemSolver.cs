@@ -41,16 +41,15 @@ namespace SmartMathLibrary.LinearEquationSolvers
 			#region initialize
 			double normalizedError;
 			double rhoOld = 0;
-			double alphadOwmega = 0;
+			double alpha = 0;
 			double omega = 0;
 			double resultLength = ResultVector.Length;
-			GeneralVector magicResidualVectorOld = new GeneralVector(startValues.Count);
-			GeneralVector magicMatrixQ = new GeneralVector(startValues.Count);
-			// Despite its name, this holds the residual b − A·x throughout the loop.
-			GeneralVector directionVector = ResultVector - CoefficientMatrix * startValues;
+			GeneralVector directionVector = new GeneralVector(startValues.Count);
+			GeneralVector v = new GeneralVector(startValues.Count);
+			GeneralVector residualVector = ResultVector - CoefficientMatrix * startValues;
 			// Copy of the initial residual that is never reassigned; every rho and alpha is taken
 			// against it.
-			GeneralVector magicFixedVector = directionVector;
+			GeneralVector shadowResidualVector = residualVector;
 
 			Matrix preconditionMatrix = Preconditioner.ComputePreconditionMatrix();
 			
@@ -59,7 +58,7 @@ namespace SmartMathLibrary.LinearEquationSolvers
 				resultLength = 1;
 			}
 
-            if ((normalizedError = directionVector.Length / resultLength) <= precision)
+            if ((normalizedError = residualVector.Length / resultLength) <= precision)
 			{
 				relativeError = normalizedError;
 				neededIterations = 0;
@@ -70,14 +69,14 @@ namespace SmartMathLibrary.LinearEquationSolvers
 
 			for(int i = 0; i < iterations; i++)
 			{
-				double rho = GeneralVector.ComputeDotProduct(magicFixedVector, directionVector);
+				double rho = GeneralVector.ComputeDotProduct(shadowResidualVector, residualVector);
 
 				// A zero rho means the residual is orthogonal to the fixed vector, so no new
 				// direction can be built. The current values are returned with the residual-based
 				// error.
 				if(rho == 0)
 				{
-					relativeError = directionVector.Length / resultLength;
+					relativeError = residualVector.Length / resultLength;
 					neededIterations = i;
 					precisionError = false;
 					return startValues;
@@ -85,28 +84,28 @@ namespace SmartMathLibrary.LinearEquationSolvers
 
 				if(i == 0)
 				{
-					magicResidualVectorOld = directionVector;
+					directionVector = residualVector;
 				}
 				else
 				{
 					// Divides by rhoOld and omega from the previous pass. Both are nonzero here
 					// because any pass that produces a zero rho or omega returns early.
-					double multiplyFactor = rho / (rhoOld) * (alphadOwmega / omega);
-					magicResidualVectorOld = directionVector + multiplyFactor * (magicResidualVectorOld - omega * magicMatrixQ);
+					double multiplyFactor = rho / (rhoOld) * (alpha / omega);
+					directionVector = residualVector + multiplyFactor * (directionVector - omega * v);
 				}
 				// System may be not symmetric and thus matrix not symmetrically preconditioned
-				GeneralVector magicMatrixK = preconditionMatrix * magicResidualVectorOld;
-				magicMatrixQ = CoefficientMatrix * magicMatrixK;
-				alphadOwmega = rho / GeneralVector.ComputeDotProduct(magicFixedVector, magicMatrixQ);
+				GeneralVector directionVectorPreconditioned = preconditionMatrix * directionVector;
+				v = CoefficientMatrix * directionVectorPreconditioned;
+				alpha = rho / GeneralVector.ComputeDotProduct(shadowResidualVector, v);
 
-				GeneralVector s = directionVector - alphadOwmega * magicMatrixQ;
+				GeneralVector s = residualVector - alpha * v;
 
 				// If the intermediate residual s is already small enough, only the alpha part of
 				// the step is applied and the omega stage is skipped. This test and the later one
 				// use strict less-than, unlike the initial check.
 				if((normalizedError = s.Length / resultLength) < precision)
 				{
-					startValues += alphadOwmega * magicMatrixK;
+					startValues += alpha * directionVectorPreconditioned;
 
 					// Terminate at halfstep
 					relativeError = normalizedError;
@@ -116,19 +115,19 @@ namespace SmartMathLibrary.LinearEquationSolvers
 				}
 
 				// System may be not symmetric and thus matrix not symmetrically preconditioned
-				GeneralVector magicMatrixZ = preconditionMatrix * s;
-				GeneralVector magicMatrixT = CoefficientMatrix * magicMatrixZ;
+				GeneralVector sPreconditioned = preconditionMatrix * s;
+				GeneralVector t = CoefficientMatrix * sPreconditioned;
 				// Chooses omega to minimise the length of s − omega·t.
-				omega = GeneralVector.ComputeDotProduct(magicMatrixT, s) / GeneralVector.ComputeDotProduct(magicMatrixT, magicMatrixT);
+				omega = GeneralVector.ComputeDotProduct(t, s) / GeneralVector.ComputeDotProduct(t, t);
 
-				startValues += alphadOwmega * magicMatrixK + omega * magicMatrixZ;
+				startValues += alpha * directionVectorPreconditioned + omega * sPreconditioned;
 
-				directionVector = s - omega * magicMatrixT;
+				residualVector = s - omega * t;
 
-				#region Restart?
+				#region Termination
 				rhoOld = rho;
 
-				if((normalizedError = directionVector.Length / resultLength) < precision)
+				if((normalizedError = residualVector.Length / resultLength) < precision)
 				{
 					// Terminate after x_i has been updated.
 					relativeError = normalizedError;
@@ -141,7 +140,7 @@ namespace SmartMathLibrary.LinearEquationSolvers
 				if(omega == 0)
 				{
 					// Terminate if method cannot proceed any further.
-					relativeError = directionVector.Length / resultLength;
+					relativeError = residualVector.Length / resultLength;
 					neededIterations = i + 1;
 					precisionError = false;
 					return startValues;

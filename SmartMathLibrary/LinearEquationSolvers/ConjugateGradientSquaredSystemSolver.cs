@@ -27,9 +27,9 @@ namespace SmartMathLibrary.LinearEquationSolvers
         public override GeneralVector SolveLinearSystem(GeneralVector startValues, int iterations, double precision)
         {
             double relError;
-            double roh_1 = 0.0;
+            double rohOld = 0.0;
 
-            double sum = ResultVector.Length;
+            double resultLength = ResultVector.Length;
             GeneralVector u;
             GeneralVector q = new GeneralVector(startValues.Count);
             GeneralVector p = new GeneralVector(startValues.Count);
@@ -43,13 +43,13 @@ namespace SmartMathLibrary.LinearEquationSolvers
             Matrix preconditioner = Preconditioner.ComputePreconditionMatrix();
 
             // A zero right-hand side would divide by zero, so the error becomes absolute instead.
-            if (sum == 0)
+            if (resultLength == 0)
             {
-                sum = 1;
+                resultLength = 1;
             }
 
             // Überprüfung der Precision
-            relError = r.Length / sum;
+            relError = r.Length / resultLength;
             if (relError <= precision)
             {
                 relativeError = relError;
@@ -59,7 +59,7 @@ namespace SmartMathLibrary.LinearEquationSolvers
             }
 
 
-            for (int x = 0; x < iterations; x++)
+            for (int i = 0; i < iterations; i++)
             {
                 roh = GeneralVector.ComputeDotProduct(rQuer0, r);
 
@@ -67,22 +67,22 @@ namespace SmartMathLibrary.LinearEquationSolvers
                 // approximation is returned.
                 if (roh == 0)
                 {
-                    relativeError = r.Length / sum;
-                    neededIterations = x + 1;
+                    relativeError = r.Length / resultLength;
+                    neededIterations = i + 1;
                     precisionError = false;
                     return startValues;
                 }
 
                 // There is no previous roh yet, so both directions start from the residual.
-                if (x == 0)
+                if (i == 0)
                 {
                     u = r;
                     p = u;
                 }
                 else
                 {
-                    // roh_1 is nonzero here, because a zero roh returned earlier.
-                    fraction = roh / roh_1;
+                    // rohOld is nonzero here, because a zero roh returned earlier.
+                    fraction = roh / rohOld;
                     u = r + fraction * q;
                     p = u + fraction * (q + fraction * p);
                 }
@@ -95,16 +95,15 @@ namespace SmartMathLibrary.LinearEquationSolvers
                 GeneralVector zx = preconditioner*(u + q);
                 startValues = startValues + m * zx;
 
-                GeneralVector temp = CoefficientMatrix * zx;
                 // The residual is updated recursively rather than recomputed as b − A·x.
-                r = r - m * temp;
-                roh_1 = roh;
+                r = r - m * (CoefficientMatrix * zx);
+                rohOld = roh;
 
-                relError = r.Length/sum;
+                relError = r.Length/resultLength;
                 if (relError < precision)
                 {
                     relativeError = relError;
-                    neededIterations = x + 1;
+                    neededIterations = i + 1;
                     precisionError = false;
                     return startValues;
                 }

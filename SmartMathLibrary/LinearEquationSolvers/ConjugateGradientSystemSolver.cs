@@ -81,10 +81,10 @@ namespace SmartMathLibrary.LinearEquationSolvers
 					directionVector = residualVectorPreconditioned + multiplyFactor * directionVector;
 				}
 
-				GeneralVector matrixQ = CoefficientMatrix * directionVector;
-				double alpha = dotProductBeta / GeneralVector.ComputeDotProduct(directionVector, matrixQ);
+				GeneralVector q = CoefficientMatrix * directionVector;
+				double alpha = dotProductBeta / GeneralVector.ComputeDotProduct(directionVector, q);
 				startValues += alpha * directionVector;
-				residualVector -= alpha * matrixQ;
+				residualVector -= alpha * q;
 
 				// Checked after the update, so success in pass i reports i + 1 iterations.
 				if((normalizedError = residualVector.Length / resultLength) <= precision)

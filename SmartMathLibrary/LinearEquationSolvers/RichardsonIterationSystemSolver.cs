@@ -36,7 +36,7 @@ namespace SmartMathLibrary.LinearEquationSolvers
         public override GeneralVector SolveLinearSystem(GeneralVector startValues, int iterations, double precision)
         {
             double relativeChange;
-            double n = this.ResultVector.Length;
+            double resultLength = this.ResultVector.Length;
 
             GeneralVector residualVector = this.ResultVector - this.CoefficientMatrix * startValues;
             // The precondition matrix is computed once and reused for every step.
@@ -44,12 +44,12 @@ namespace SmartMathLibrary.LinearEquationSolvers
 
             // Guards the divisions below when the result vector's Length is zero; dividing by 1
             // then leaves the residual unscaled.
-            if (n == 0.0) n = 1;
+            if (resultLength == 0.0) resultLength = 1;
 
             // Checking before the loop returns a start that already meets the precision, with zero
-            // iterations. For example, n = 4 and a residual Length of 0.02 give 0.005, which stops
-            // at a precision of 0.01.
-            if ((relativeChange = residualVector.Length / n) <= precision)
+            // iterations. For example, resultLength = 4 and a residual Length of 0.02 give 0.005,
+            // which stops at a precision of 0.01.
+            if ((relativeChange = residualVector.Length / resultLength) <= precision)
             {
                 this.relativeError = relativeChange;
                 this.neededIterations = 0;
@@ -66,7 +66,7 @@ namespace SmartMathLibrary.LinearEquationSolvers
                 // vector.
                 residualVector = this.ResultVector - this.CoefficientMatrix * startValues;
                 
-                if ((relativeChange = residualVector.Length / n) <= precision)
+                if ((relativeChange = residualVector.Length / resultLength) <= precision)
                 {
                     this.relativeError = relativeChange;
                     // k is zero-based and this step's update has already been applied.
