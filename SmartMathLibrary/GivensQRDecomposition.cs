@@ -106,30 +106,30 @@ namespace SmartMathLibrary
 					
 					// The source matrix is copied, so it stays unchanged; the rotations are
 					// applied to the copy.
-					Matrix tmpMatrix = this.sourceMatrix.Copy();
+					Matrix rotatedMatrix = this.sourceMatrix.Copy();
 					
 					while(i < maxIterations && proceed)
 					{
 							// Each sweep goes over every below-diagonal entry, column by column.
 							proceed = false;
 						
-							for(int j=0; j<tmpMatrix.Columns; j++)
+							for(int j=0; j<rotatedMatrix.Columns; j++)
 							{
-									for(int i1=j+1; i1<tmpMatrix.Rows; i1++)
+									for(int row=j+1; row<rotatedMatrix.Rows; row++)
 									{
 											// Entries already within precision of zero are
 											// skipped, so no rotation is recorded for them.
-											if( Math.Abs(tmpMatrix.GetValueAtPosition(i1, j)) > precision )
+											if( Math.Abs(rotatedMatrix.GetValueAtPosition(row, j)) > precision )
 											{
 											
-													GivensRotationMatrix tmp = GivensRotationMatrix.CreateFromMatrix(i1, j, ref tmpMatrix);
-													matrices.Add(tmp);
+													GivensRotationMatrix rotation = GivensRotationMatrix.CreateFromMatrix(row, j, ref rotatedMatrix);
+													matrices.Add(rotation);
 													
 													// The rotation is multiplied from the right, and the
 													// entry it targets is checked again.
-													tmpMatrix *= tmp;
+													rotatedMatrix *= rotation;
 													
-													if( Math.Abs(tmpMatrix.GetValueAtPosition(i1, j)) > precision)
+													if( Math.Abs(rotatedMatrix.GetValueAtPosition(row, j)) > precision)
 													{
 															// Another sweep runs only if a targeted entry is
 															// still above precision after its own rotation.

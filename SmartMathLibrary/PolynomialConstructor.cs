@@ -121,12 +121,12 @@ namespace SmartMathLibrary
         collection.Add(new LinearFactor(-this.roots[i]));
       }
       
-      SimplePolynomial tmp = collection.MultiplyFactors();
+      SimplePolynomial polynomial = collection.MultiplyFactors();
       // This scales the product so that it passes through the point. For roots 1, 5, 2 and point
       // (0, 20): the product at 0 is -10, so the scale is -2. If the point's X is a root, this
       // divides by zero.
-      tmp.MultiplyWithScalar(this.PolynomialPoint.Y/tmp.SolveAt(this.polynomialPoint.X));
-      return tmp;
+      polynomial.MultiplyWithScalar(this.PolynomialPoint.Y/polynomial.SolveAt(this.polynomialPoint.X));
+      return polynomial;
     }
   }
 }

@@ -91,33 +91,33 @@ namespace SmartMathLibrary.Geometry
         /// </summary>
         public void ScalePolygon(double scaleFactor)
         {
-            foreach (Point3D polygonData in this.polygonData)
+            foreach (Point3D point in this.polygonData)
             {
-                polygonData.ScaleTransformation(scaleFactor);
+                point.ScaleTransformation(scaleFactor);
             }
         }
 
         public void ScalePolygon(double scaleFactorX, double scaleFactorY, double scaleFactorZ)
         {
-            foreach (Point3D polygonData in this.polygonData)
+            foreach (Point3D point in this.polygonData)
             {
-                polygonData.ScaleTransformation(scaleFactorX, scaleFactorY, scaleFactorZ);
+                point.ScaleTransformation(scaleFactorX, scaleFactorY, scaleFactorZ);
             }
         }
 
         public void TranslatePolygon(double translateValue)
         {
-            foreach (Point3D polygonData in this.polygonData)
+            foreach (Point3D point in this.polygonData)
             {
-                polygonData.TranslateTransformation(translateValue);
+                point.TranslateTransformation(translateValue);
             }
         }
 
         public void TranslatePolygon(double translateValueX, double translateValueY, double translateValueZ)
         {
-            foreach (Point3D polygonData in this.polygonData)
+            foreach (Point3D point in this.polygonData)
             {
-                polygonData.TranslateTransformation(translateValueX, translateValueY, translateValueZ);
+                point.TranslateTransformation(translateValueX, translateValueY, translateValueZ);
             }
         }
 
@@ -182,11 +182,11 @@ namespace SmartMathLibrary.Geometry
         public override string ToString()
         {
             String output = "";
-            foreach (Point3D polygonData in this.polygonData)
+            foreach (Point3D point in this.polygonData)
             {
                 // Every point, including the last, is followed by "|", so points p1 and p2 give
                 // "p1|p2|" and an empty polygon gives "".
-                output += polygonData.ToString() + "|";
+                output += point.ToString() + "|";
             }
             return output;
         }

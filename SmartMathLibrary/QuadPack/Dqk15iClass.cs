@@ -18,19 +18,19 @@ namespace SmartMathLibrary.QuadPack
 
 			double[] fv1 = new double[8];
 			double[] fv2 = new double[8];
-			double absc, dhlgth, fc, fsum, fval1, fval2, tabsc1, tabsc2, center, reskh, result, res43, in_var;
+			double absc, dhlgth, fc, fsum, fval1, fval2, absc1, absc2, center, reskh, resk, resg, result;
 			// Caps inf at 1, so inf 1 or 2 gives +1, while a negative inf flips the mapping toward
 			// minus infinity.
-			double dmax_real = (1.0 < inf) ? 1.0 : inf;
+			double dinf = (1.0 < inf) ? 1.0 : inf;
 
 			dhlgth = 0.5 * (b - a);
 			center = 0.5 * (b + a);
 
-			double tabsc;
-			// Substitution x = boun + dmax_real*(1-t)/t maps t in (0,1] onto the infinite range.
+			double tabsc1;
+			// Substitution x = boun + dinf*(1-t)/t maps t in (0,1] onto the infinite range.
 			// Example: boun 0, center 0.5 gives x = 1, and dividing by center squared (the
 			// Jacobian) multiplies fc by 4.
-			double bound = boun + dmax_real * (1.0 - center) / center;
+			double bound = boun + dinf * (1.0 - center) / center;
 			fc = f.SolveAt(bound);
 
 			// For inf 2 the mirrored point is added so both tails feed the same node.
@@ -38,49 +38,49 @@ namespace SmartMathLibrary.QuadPack
 
 			reskh = fc / center / center;
 
-			res43 = reskh * wg[3];
-			result = reskh * wgk[7];
+			resg = reskh * wg[3];
+			resk = reskh * wgk[7];
 
-			resabs = Math.Abs(result);
+			resabs = Math.Abs(resk);
 
 			for (int j = 0; j < 7; j++)
 			{
 				absc = dhlgth * x[j];
-				tabsc1 = center - absc;
-				tabsc2 = center + absc;
-				tabsc = boun + dmax_real * (1.0 - tabsc1) / tabsc1;
-				double tabsc_1 = boun + dmax_real * (1.0 - tabsc2) / tabsc2;
+				absc1 = center - absc;
+				absc2 = center + absc;
+				tabsc1 = boun + dinf * (1.0 - absc1) / absc1;
+				double tabsc2 = boun + dinf * (1.0 - absc2) / absc2;
 
-				fval1 = f.SolveAt(tabsc);
-				fval2 = f.SolveAt(tabsc_1);
+				fval1 = f.SolveAt(tabsc1);
+				fval2 = f.SolveAt(tabsc2);
 
 				if (inf == 2)
 				{
-					fval1 = fval1 + f.SolveAt(-tabsc);
-					fval2 = fval2 + f.SolveAt(-tabsc_1);
+					fval1 = fval1 + f.SolveAt(-tabsc1);
+					fval2 = fval2 + f.SolveAt(-tabsc2);
 				}
 
-				fval1 = fval1 / tabsc1 / tabsc1;
-				fval2 = fval2 / tabsc2 / tabsc2;
+				fval1 = fval1 / absc1 / absc1;
+				fval2 = fval2 / absc2 / absc2;
 				fv1[j] = fval1;
 				fv2[j] = fval2;
 
 				fsum = fval1 + fval2;
 
-				// Odd j are the Gauss nodes, so only they feed the 7-point estimate res43; j/2
+				// Odd j are the Gauss nodes, so only they feed the 7-point estimate resg; j/2
 				// gives wg index 0..2, with the center taking wg[3].
 				if ((j & 1) != 0)
 				{				/* odd(j) */
-					res43 = res43 + wg[j / 2] * fsum;
+					resg = resg + wg[j / 2] * fsum;
 				}
 
-				result = result + wgk[j] * fsum;
+				resk = resk + wgk[j] * fsum;
 
 				resabs = resabs + wgk[j] * (Math.Abs(fval1) + Math.Abs(fval2));
 			}
 			/* end j */
 
-			reskh = result * 0.5;
+			reskh = resk * 0.5;
 
 			resasc = wgk[7] * Math.Abs(fc / center / center - reskh);
 
@@ -89,11 +89,11 @@ namespace SmartMathLibrary.QuadPack
 				resasc = resasc + wgk[j] * (Math.Abs(fv1[j] - reskh) + Math.Abs(fv2[j] - reskh));
 			}
 
-			in_var = result * dhlgth;		// in_var = Result of the G-K rule restricted to (a,b)
+			result = resk * dhlgth;		// result = Result of the G-K rule restricted to (a,b)
 			resabs = resabs * dhlgth;			// resabs = Approximation to the integral of fabs()
-			resasc = resasc * dhlgth;			// resasc = Approximation to the integral of fabs()- in_var
+			resasc = resasc * dhlgth;			// resasc = Approximation to the integral of fabs()- result
 
-			abserr = Math.Abs((result - res43) * dhlgth);
+			abserr = Math.Abs((resk - resg) * dhlgth);
 			// abserr = estimate of the modulus of the absolute error
 
 			if (resasc != 0.0 && abserr != 0.0)
@@ -106,7 +106,7 @@ namespace SmartMathLibrary.QuadPack
 				abserr = (2.220446049250313e-16 * 50 * resabs > abserr) ? 2.220446049250313e-16 * 50 * resabs : abserr;
 			}
 
-			return (in_var);
+			return (result);
 		}
 
 	}
